@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Basket.Exceptions;
+using Basket.Models.Entities;
+using Microsoft.EntityFrameworkCore;
+
+namespace Basket.Database.Repositories
+{
+    /// <summary>
+    /// Generic over the basket, item and detail types so concrete contexts can use their own
+    /// derived entities.
+    /// </summary>
+    public abstract class BasketItemDetailsRepository<T, TI, TD> : AbstractRepository, IBasketItemDetailsRepository<TD> where T : Models.Entities.Basket
+            where TI : BasketItem where TD : BasketItemDetail
+    {
+        private readonly IBasketDbContext<T, TI, TD> _dbContext;
+
+        protected BasketItemDetailsRepository(IBasketDbContext<T, TI, TD> dbContext)
+        {
+            _dbContext = dbContext;
+        }
+
+        /// <summary>
+        /// Возвращает список бронирований
+        /// </summary>
+        /// <returns>Список бронирований</returns>
+        public async Task<IEnumerable<TD>> Get()
+        {
+            return await _dbContext.BasketItemDetails.ToListAsync();
+        }
+
+        /// <summary>
+        /// Возвращает бронирование по идентификатору
+        /// </summary>
+        /// <param name="id">Идентификатор</param>
+        /// <returns>Бронирование</returns>
+        public async Task<TD> GetAsync(int id) {
+
+            // SingleOrDefaultAsync throws if more than one row has this id; a missing row becomes
+            // ResourceNotFoundException.
+            var item = await _dbContext.BasketItemDetails.SingleOrDefaultAsync(x => x.Id == id);
+            if (item == null)
+                throw new ResourceNotFoundException(id, typeof(TD).Name);
+            return item;
+        }
+
+
+        /// <summary>
+        /// Обновляет изменённые поля бронирования
+        /// </summary>
+        /// <param name="requestDetail">Новые данные бронирования</param>
+        /// <param name="id">Идентификатор</param>
+        public async Task UpdateAsync(int id, TD requestDetail)
+        {
+            var existingDetail = await _dbContext.BasketItemDetails.FirstOrDefaultAsync(x => x.Id == id);
+
+            // The exception reports requestDetail.Id, which can differ from the id that was
+            // searched for.
+            if (existingDetail == null)
+                throw new ResourceNotFoundException(requestDetail.Id, typeof(TD).Name);
+
+            // The existing tracked entity is changed in place so only the changed fields are
+            // marked modified before saving.
+            ApplyUpdatedOnly(requestDetail, existingDetail);
+
+         
+            // Saves through the context, so an audited context stamps the update time here.
+            await _dbContext.SaveChangesAsync();
+        }
+    }
+}

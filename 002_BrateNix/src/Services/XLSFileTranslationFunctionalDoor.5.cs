@@ -1,0 +1,24 @@
+using ClosedXML.Excel;
+using JaldetiaConnect.Basket.Common.Model;
+using JaldetiaConnect.Basket.Shared.Constants;
+using JaldetiaConnect.CommonBasketTools.Models;
+using BrateNix.Model;
+using static ClosedXML.Excel.XLColor;
+
+namespace BrateNix.Services
+{
+    public partial class XLSFileTranslationFunctionalDoor : XLSFileTranslationDoorBase
+    {
+        public partial class ClassMappingSteeldoors
+        {
+            /// <summary>
+            /// Declaring this parameterless constructor explicitly keeps it available even if other
+            /// constructors are added to the class.
+            /// </summary>
+            public ClassMappingSteeldoors()
+            {
+
+            }
+        }
+    }
+}
