@@ -28,4 +28,18 @@ namespace Basket.Database
 
         DbSet<TD> BasketItemDetails { get; set; }
     }
+
+    /// <summary>
+    /// Four-parameter form: the basket, item, detail and discount sets of the host's own types,
+    /// with the shared address and condition sets.
+    /// </summary>
+    public interface IBasketDbContext<TBasket, TItem, TDetail, TDiscount>
+        : IBasketDbSet<TBasket>, IBasketItemDbSet<TItem>, IBasketItemDetailDbSet<TDetail>,
+            IBasketDiscountDbSet<TDiscount>, ICommonDbSets
+        where TBasket : Models.Entities.Basket
+        where TItem : BasketItem
+        where TDetail : BasketItemDetail
+        where TDiscount : BasketDiscount
+    {
+    }
 }

@@ -89,5 +89,10 @@ namespace Basket.Database.Repositories
 
              await _dbContext.SaveChangesAsync();
         }
+
+        public async Task SaveChangesAsync()
+        {
+            await _dbContext.SaveChangesAsync();
+        }
     }
 }

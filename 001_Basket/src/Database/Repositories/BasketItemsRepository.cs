@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
-using Basket.Database.Repositories.Interfaces;
 using Basket.Models.Entities;
 using Basket.Exceptions;
 

@@ -3,6 +3,7 @@ namespace Basket.Database.Repositories
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Linq.Expressions;
     using System.Threading.Tasks;
     using Microsoft.EntityFrameworkCore;
     using Basket.Exceptions;
@@ -81,7 +82,12 @@ namespace Basket.Database.Repositories
         public async Task<ICollection<T>> GetAsync() => await _dbContext.Baskets.Where(x => (x.CreatedBy == _userContext.UserId && x.CompanyId == _userContext.CompanyId))
             .ToListAsync();
 
-        public async Task<T> GetByReferenceAsync(string reference) => await _dbContext.Baskets.FirstOrDefaultAsync(e => e.Reference == reference && _userContext.CompanyId == e.CompanyId);
+        public async Task<T> GetByReferenceAsync(string reference, Guid entityId) => await _dbContext.Baskets.FirstOrDefaultAsync(e => e.Reference == reference && _userContext.CompanyId == e.CompanyId && e.Id != entityId);
+
+        /// <summary>
+        /// No company filter is added here; any scoping must be part of filterBy.
+        /// </summary>
+        public async Task<ICollection<T>> FilterByAsync(Expression<Func<T, bool>> filterBy) => await _dbContext.Baskets.Where(filterBy).ToListAsync();
 
         /// <summary>
         ///     Persists the basket on the database.
@@ -115,5 +121,7 @@ namespace Basket.Database.Repositories
 
             await _dbContext.SaveChangesAsync();
         }
+
+        public async Task SaveChangesAsync() => await _dbContext.SaveChangesAsync();
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using Basket.Database.Interfaces;
 using Basket.Exceptions;
 using Basket.Models.Entities;
 using Microsoft.EntityFrameworkCore;

@@ -30,6 +30,13 @@ namespace Basket.Models.OpenCatalog
         public string DateTime { get; set; }
     }
 
+    /// <summary>
+    /// An entry of the cart's address list; nothing reads a member of it.
+    /// </summary>
+    public class CartAddress
+    {
+    }
+
     [System.Serializable]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class CartItem

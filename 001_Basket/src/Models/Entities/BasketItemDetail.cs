@@ -1,0 +1,7 @@
+namespace Basket.Models.Entities
+{
+    public class BasketItemDetail
+    {
+        public int Id { get; set; }
+    }
+}
