@@ -73,7 +73,7 @@ namespace Basket.Database.Repositories
             // AddRangeAsync only inserts the new ones.
             var existingConditions = _dbContext.Conditions.AsNoTracking().Where(c => 
                 conditions.Select(con => con.SourceId).Contains(c.SourceId)).ToList();
-            var notExistingConditions = conditions.Except(existingConditions).ToList();
+            var notExistingConditions = conditions.Where(c => existingConditions.All(e => e.SourceId != c.SourceId)).ToList();
 
             // Each invalid condition is logged by IsValid and then dropped from the result.
             return notExistingConditions.Where(c => IsValid(c).Result).ToList();
