@@ -1,7 +1,4 @@
 using ClosedXML.Excel;
-using NovoConnect.Basket.Common.Exceptions;
-using NovoConnect.Basket.Common.Models;
-using NovoConnect.Basket.Common.Services;
 
 namespace BrateNix.Services {
 	public partial class XLSFileTranslationFunctionalDoor : XLSFileTranslationDoorBase {

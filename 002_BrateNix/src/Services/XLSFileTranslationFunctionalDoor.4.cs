@@ -1,4 +1,4 @@
-using JaldetiaConnect.Basket.Common.Types;
+using Basket.Types;
 using BrateNix.Models;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,4 @@
 using ClosedXML.Excel;
-using JaldetiaConnect.Basket.Common.Model;
-using JaldetiaConnect.Basket.Shared.Constants;
-using JaldetiaConnect.CommonBasketTools.Models;
-using BrateNix.Model;
 using static ClosedXML.Excel.XLColor;
 
 namespace BrateNix.Services

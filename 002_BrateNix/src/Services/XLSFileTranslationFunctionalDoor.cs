@@ -191,7 +191,7 @@ namespace BrateNix.Services
         /// Null entries are skipped and the rest are joined with " + ". For example, ["a", null,
         /// "b"] gives "a + b". All nulls, or an empty array, give null.
         /// </summary>
-        public static string AssemblyOfProperties(string[] Properties)
+        public static string AssemblyOfProperties(params string[] Properties)
         {
             string output = null;
             foreach (var Property in Properties)

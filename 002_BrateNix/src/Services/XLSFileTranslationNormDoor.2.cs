@@ -1,5 +1,3 @@
-using JaldetiaConnect.Basket.Common.DTO;
-using JaldetiaConnect.Basket.Common.DTO.Frontend.Basket;
 
 namespace BrateNix.Services
 {

@@ -1,12 +1,4 @@
 using ClosedXML.Excel;
-using JaldetiaConnect.Basket.Common.Communication.Interface;
-using JaldetiaConnect.Basket.Common.Common.Interface;
-using JaldetiaConnect.Basket.Common.Helpers;
-using JaldetiaConnect.Excel.Interfaces;
-using JaldetiaConnect.Excel.Models;
-using JaldetiaConnect.Excel.Services.XLS;
-using BrateNix.Services.Communication;
-using BrateNix.Services.Localization.Interfaces;
 using System;
 using System.Reflection.Metadata;
 using static BrateNix.Services.XLSFileTranslationNormDoor;

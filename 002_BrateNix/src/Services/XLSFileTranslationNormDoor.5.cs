@@ -1,5 +1,4 @@
 using Basket.Types;
-using BrateNix.Localization;
 using BrateNix.Models;
 
 namespace BrateNix.Services
