@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Text.Json;
 using Basket.Types;
 
@@ -14,8 +15,8 @@ namespace Basket.Extensions
             if (string.IsNullOrWhiteSpace(configuration)) return new ProductInfo();
 
             var info = JsonSerializer.Deserialize<ProductInfo>(configuration) ?? new ProductInfo();
-            info._ProductItems ??= new System.Collections.Generic.List<ProductItem>();
-            info._ValueItems ??= new System.Collections.Generic.List<ValueItem>();
+            info._ProductItems ??= new List<ProductItem>();
+            info._ValueItems ??= new List<ValueItem>();
             return info;
         }
     }
