@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Basket.Types;
 using BrateNix.Models;
 using BrateNix.Services;
@@ -66,6 +67,27 @@ namespace BrateNix.Tests
             Assert.Equal("KABA/RC2", row[43]);
             Assert.Null(row[44]);
             Assert.Equal("Ls", row[21]);
+        }
+
+        [Theory]
+        [InlineData("5.1", false, "1030", "2120", "Maulweite 175 mm")]
+        [InlineData("5.2", true, "900", "2005", "Wandstärke 240 mm")]
+        public void BlockFrameSizesAndTheWrapAroundFrameFollowTheirMarkers(string blockFrame, bool wrapAround,
+            string width, string height, string column34)
+        {
+            var items = new List<(string, string)> { ("radBlockZarge_1", blockFrame), ("MeasureSelectionInfo", "1010 x 2110"),
+                ("optMaulWeite_1", "Maulweite 175 mm"), ("chkWandStarke2_1", "Wandstärke 240 mm") };
+            if (wrapAround)
+                items.Add(("rad2tlgUmfassungsZarge", "1"));
+            var info = Door("DoorFunc1flg", items.ToArray());
+            foreach (var (key, value) in new[] { ("brmWidth", "1010"), ("brmHeight", "2110"), ("rbmWidth", "1030"),
+                ("rbmHeight", "2120"), ("lzdWidth", "900"), ("lzdHeight", "2005") })
+                info._ValueItems.Add(new ValueItem { Key = "CadInfo_" + key, Value = value });
+
+            var row = XLSFileTranslationFunctionalDoor.CreateProductRowFunctionalDoor(info, 400,
+                XLSObjektDoor.createObjektDoorFromFunctionalDoor(info, 0));
+
+            Assert.Equal((width, height, column34), (row[16], row[17], row[33]));
         }
 
         [Fact]

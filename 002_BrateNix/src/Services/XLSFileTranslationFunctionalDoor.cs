@@ -22,10 +22,13 @@ namespace BrateNix.Services
         /// </summary>
         private static readonly string s_Bandseite_und_Bandgegenseite = "BS: ";
         private static readonly string s_Versiegelung_Klar = "klar versiegeln";
-        private static readonly string s_Blockzarge_1_2_4_5_6;
-        private static readonly string s_Blockzarge_3;
-        private static readonly string s_Sondertürschließer_anders_fuellen;
-        private static readonly string s_IsUmfassungsZarge;
+        private static readonly string s_Blockzarge_1_2_4_5_6 = "BLZ12456";
+        private static readonly string s_Blockzarge_3 = "BLZ3";
+        private static readonly string s_Sondertürschließer_anders_fuellen = "NEW";
+        /// <summary>
+        /// Compared as the exact text "Yes", so other spellings do not match.
+        /// </summary>
+        private static readonly string s_IsUmfassungsZarge = "Yes";
         private static readonly string out_s_Blockzarge_3 = "per Blockzarge";
 
         // Remove sind Hilfsmethoden für die folgende Methode, 
