@@ -20,7 +20,7 @@ namespace BrateNix.Tests
   ""_ProductItems"": [
     {{ ""ID"": ""QuickDoorNumberLocationInfo"", ""Data"": ""txtDoorNumbers{F}12\tFlur\n13\tLager{L}"" }},
     {{ ""ID"": ""QuickDoorBaurichtmassInfo"", ""Data"": ""chkBaurichtmass{F}3+2{L}"" }},
-    {{ ""ID"": ""QuickDoorLVPositionInfo"", ""Text"": ""LV-Position: Titel 4.1.2"" }},
+    {{ ""ID"": ""QuickDoorLVPositionInfo"", ""Text"": ""LV-Position: 4.1.2"" }},
     {{ ""ID"": ""optPrice_1"", ""Data"": ""50 EUR"" }}
   ]
 }}";
@@ -51,7 +51,7 @@ namespace BrateNix.Tests
             Assert.Equal(new[] { "1", "1", "3" }, new[] { 18, 19, 20 }.Select(r => Cell(r, 11)));
             Assert.Equal(new[] { "12 Flur", "13 Lager", "F1 Halle" }, new[] { 18, 19, 20 }.Select(r => Cell(r, 10)));
             Assert.Equal(("1000", "2000"), (Cell(18, 16), Cell(18, 17)));
-            Assert.Equal(" Titel 4.1.2", Cell(19, 8));
+            Assert.Equal(" 4.1.2", Cell(19, 8));
             Assert.Equal("1050", Cell(18, 372));
             Assert.Equal("?", Cell(18, 21));
             Assert.Equal(("1010", "2135", "2000", "?"), (Cell(20, 16), Cell(20, 17), Cell(20, 372), Cell(20, 21)));
