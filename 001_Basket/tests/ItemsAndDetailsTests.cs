@@ -84,7 +84,8 @@ namespace Basket.Tests
                 Assert.Equal("v", (await Details(db).GetAsync(detail.Id)).Value);
                 await Details(db).UpdateAsync(detail.Id, new DoorDetail { Id = detail.Id, Value = "w" });
                 await Assert.ThrowsAsync<ResourceNotFoundException>(() => Details(db).GetAsync(-1));
-                await Assert.ThrowsAsync<ResourceNotFoundException>(() => Details(db).UpdateAsync(-1, new DoorDetail()));
+                var missing = await Assert.ThrowsAsync<ResourceNotFoundException>(() => Details(db).UpdateAsync(987654, new DoorDetail()));
+                Assert.Contains("'987654'", missing.Message);
             }
 
             using (var db = Open(audited))

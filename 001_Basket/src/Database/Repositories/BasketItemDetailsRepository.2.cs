@@ -55,10 +55,8 @@ namespace Basket.Database.Repositories
         {
             var existingDetail = await _dbContext.BasketItemDetails.FirstOrDefaultAsync(x => x.Id == id);
 
-            // The exception reports requestDetail.Id, which can differ from the id that was
-            // searched for.
             if (existingDetail == null)
-                throw new ResourceNotFoundException(requestDetail.Id, typeof(TD).Name);
+                throw new ResourceNotFoundException(id, typeof(TD).Name);
 
             // The existing tracked entity is changed in place so only the changed fields are
             // marked modified before saving.

@@ -47,7 +47,7 @@ namespace Basket.Database.Repositories
 
             if (result is null)
             {
-                throw new ResourceNotFoundException(requestDetail.Id, typeof(TDetail).Name);
+                throw new ResourceNotFoundException(id, typeof(TDetail).Name);
             }
 
             // The fetched entity is tracked by the context, so copying the request's values onto
