@@ -90,6 +90,27 @@ namespace BrateNix.Tests
             Assert.Equal((width, height, column34), (row[16], row[17], row[33]));
         }
 
+        [Theory]
+        [InlineData("3.1.2", "Ft BGS", "SF // BGS")]
+        [InlineData("2.2.6+0+2+0", "Tr", null)]
+        public void InactiveLeafLockingNamesTheSameSideInBothColumns(string code, string column24, string column263)
+        {
+            var info = Door("DoorFunc2flg", ("chkStandfluegelVerriegelung_1", code));
+            var row = XLSFileTranslationFunctionalDoor.CreateProductRowFunctionalDoor(info, 400,
+                XLSObjektDoor.createObjektDoorFromFunctionalDoor(info, 0));
+            Assert.Equal((column24, column263), (row[24], row[263]));
+        }
+
+        [Fact]
+        public void SurfaceColumnsTakeTheTextAfterTheDashAndSkipAnEmptyOption()
+        {
+            var info = Door("DoorFunc1flg", ("radSurface5Bandgegenseite3", "Pulver - RAL 9016"),
+                ("radZargenSurface4_1", "Pulver (RAL 7016)"), ("radZargeSurface3_1", null));
+            var row = XLSFileTranslationFunctionalDoor.CreateProductRowFunctionalDoor(info, 400,
+                XLSObjektDoor.createObjektDoorFromFunctionalDoor(info, 0));
+            Assert.Equal(("\r\nBGS: RAL 9016", "RAL 7016"), (row[315], row[316]));
+        }
+
         [Fact]
         public void EachUnitTakesItsOwnLineOfTheDoorNumbers()
         {

@@ -42,6 +42,7 @@ namespace BrateNix.Tests
             info._ValueItems.Add(new ValueItem { Key = "CadInfo_buttonCADEnabled", Value = "0" });
             info._ValueItems.Add(new ValueItem { Key = "cadinfo_doorleafs", Value = "2" });
             info._ValueItems.Add(new ValueItem { Key = "CadInfo_brmWidth", Value = "1010" });
+            info._ValueItems.Add(new ValueItem { Key = "CadInfo_brmHeight", Value = "2110.5" });
             info._ValueItems.Add(new ValueItem { Key = "CadInfo_lvPosition", Value = "4.1" });
             info._ValueItems.Add(new ValueItem { Key = "CadInfo_lvPosition", Value = "later" });
             info._ValueItems.Add(new ValueItem { Key = "CadInfo_rauchWaermeMelder", Value = "RWM" });
@@ -51,7 +52,7 @@ namespace BrateNix.Tests
             Assert.True(cad.isValid);
             Assert.False(cad.buttonCADEnabled);
             Assert.Equal((2, 1010, 0), (cad.doorLeafs, cad.brmWidth, cad.brmHeight));
-            Assert.Equal(("4.1", "RWM", null), (cad.lvPosition, cad.rauchWaermeMelder, cad.description));
+            Assert.Equal(("4.1", "RWM", ""), (cad.lvPosition, cad.rauchWaermeMelder, cad.description));
             Assert.Equal(default, PddCadInfo.loadCadInfo(null));
         }
 

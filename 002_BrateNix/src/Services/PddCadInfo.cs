@@ -89,15 +89,15 @@ namespace BrateNix.Services
 		}
 
 		/// <summary>
-		/// The default is written first. The cast then always overwrites it, so a missing key or a
-		/// non-string value leaves null, not the default.
+		/// The default is written first and stays when the key is missing or the value is not a
+		/// string.
 		/// </summary>
 		public static void assignString(ref string value, object o, string defaultValue = "")
 		{
 			value = defaultValue;
 			try
 			{
-				value = o as string;
+				value = o as string ?? defaultValue;
 			}
 			catch (Exception)
 			{
@@ -121,8 +121,8 @@ namespace BrateNix.Services
 		}
 
 		/// <summary>
-		/// The default is written first, so it survives only if the conversion throws
-		/// InvalidOperationException.
+		/// The default is written first, so it survives when the conversion throws, for example
+		/// for a non-numeric or decimal text.
 		/// </summary>
 		public static void assignInt(ref int value, object o, int defaultValue = 0)
 		{
@@ -132,7 +132,7 @@ namespace BrateNix.Services
 				// A null value, which GetValue returns for a missing key, converts to 0.
 				value = Convert.ToInt32(o);
 			}
-			catch (InvalidOperationException)
+			catch (Exception)
 			{
 			}
 		}

@@ -203,7 +203,7 @@ namespace BrateNix.Services {
 				new ClassMappingSteeldoors { CellColumn=162,CellHeaderText="Beschlag Bandgegenseite (bei Knopf - gekröpft)",CodeID="radBeschlag1" },
 				new ClassMappingSteeldoors { CellColumn=162,CellHeaderText="Beschlag Bandgegenseite (bei Knopf - gekröpft)",CodeID="radBeschlag2" },
 				new ClassMappingSteeldoors { CellColumn=162,CellHeaderText="Beschlag Bandgegenseite (bei Knopf - gekröpft)",CodeID="radBeschlag3" },
-				new ClassMappingSteeldoors { CellColumn=163,CellHeaderText="DoorKindSelectionInfo",CodeID="radBeschlagsfarbe1" },
+				new ClassMappingSteeldoors { CellColumn=163,CellHeaderText="Farbton/Materialart d. Beschlages (ER=Edelstahl Rostfrei) (LM=Aluminium)",CodeID="radBeschlagsfarbe1" },
 				new ClassMappingSteeldoors { CellColumn=164,CellHeaderText="Beschlag u.Türschließer: V= vorger. / L= bei Lieferung / A= auf Abruf",CodeID="radInklTuerschliesserTyp" },
 				new ClassMappingSteeldoors { CellColumn=164,CellHeaderText="Beschlag u.Türschließer: V= vorger. / L= bei Lieferung / A= auf Abruf",CodeID="radNurVorgerFuerTuerschliesserTyp" },
 				new ClassMappingSteeldoors { CellColumn=165,CellHeaderText="Profilzylinder (PZ=Profilzylinder BZ=Blindylinder)",CodeID="chkZylinder_1" },

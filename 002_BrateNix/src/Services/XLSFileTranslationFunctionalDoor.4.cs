@@ -331,7 +331,7 @@ namespace BrateNix.Services
                             ConvertPropertyToDoorlist(objektDoor.InactiveLeafLocking, "2.2.5+0+1+0", "Tr"),
                             ConvertPropertyToDoorlist(objektDoor.InactiveLeafLocking, "2.2.7+0+3+0", "Tr"),
                             ConvertPropertyToDoorlist(objektDoor.InactiveLeafLocking, "2.2.8+0+4+0", "Tr"),
-                            ConvertPropertyToDoorlist(objektDoor.InactiveLeafLocking, "2.2.6+0+2+0", "BGS"),
+                            ConvertPropertyToDoorlist(objektDoor.InactiveLeafLocking, "2.2.6+0+2+0", "Tr"),
                             ConvertPropertyToDoorlist(objektDoor.InactiveLeafLocking, "2.3.1+0+1+0", "Tr"),
                             ConvertPropertyToDoorlist(objektDoor.InactiveLeafLocking, "2.3.3+0+3+0", "Tr"),
                             ConvertPropertyToDoorlist(objektDoor.InactiveLeafLocking, "2.3.4+0+4+0", "Tr"),
@@ -1883,6 +1883,7 @@ namespace BrateNix.Services
                                     (((ProductItem)AnyObject).Data == "1.2.2") ||
                                     (((ProductItem)AnyObject).Data == "1.2.3") ||
                                     (((ProductItem)AnyObject).Data == "1.2.4") ||
+                                    (((ProductItem)AnyObject).Data == "3.1.2") ||
                                     (((ProductItem)AnyObject).Data == "3.1.3") ||
                                     (((ProductItem)AnyObject).Data == "3.1.4") ||
                                     (((ProductItem)AnyObject).Data == "3.1.5"))
@@ -1892,7 +1893,6 @@ namespace BrateNix.Services
                                     (((ProductItem)AnyObject).Data == "1.3.2") ||
                                     (((ProductItem)AnyObject).Data == "1.3.3") ||
                                     (((ProductItem)AnyObject).Data == "1.3.4") ||
-                                    (((ProductItem)AnyObject).Data == "3.1.2") ||
                                     (((ProductItem)AnyObject).Data == "3.1.6") ||
                                     (((ProductItem)AnyObject).Data == "3.1.7") ||
                                     (((ProductItem)AnyObject).Data == "3.1.8") ||
@@ -2259,12 +2259,14 @@ namespace BrateNix.Services
                             if (((ProductItem)AnyObject).ID == "radSurface5Bandgegenseite1")
                                 if (((ProductItem)AnyObject).Data == "1") retText = "BS+BGS: ";
                             if (((ProductItem)AnyObject).ID == "radSurface5Bandgegenseite3")
-                                retText = "\r\nBGS: " +
-                                    ((ProductItem)AnyObject).Text.Remove(0,
-                                    ((ProductItem)AnyObject).Text.IndexOf('-')).Remove(0,
-                                    ((ProductItem)AnyObject).Text.IndexOf('-')).Remove(0,
-                                    ((ProductItem)AnyObject).Text.IndexOf('-')).Remove(0,
-                                    ((ProductItem)AnyObject).Text.IndexOf('-') + 2);
+                            {
+                                // Each removal takes its index from the text the step before left.
+                                retText = ((ProductItem)AnyObject).Text;
+                                retText = retText.Remove(0, retText.IndexOf('-'));
+                                retText = retText.Remove(0, retText.IndexOf('-'));
+                                retText = retText.Remove(0, retText.IndexOf('-'));
+                                retText = "\r\nBGS: " + retText.Remove(0, retText.IndexOf('-') + 2);
+                            }
                             if (((ProductItem)AnyObject).ID == "radSurface5Versiegelung1")
                                 retText = s_Versiegelung_Klar;
                         }
@@ -2334,10 +2336,10 @@ namespace BrateNix.Services
                             (objektDoor.DoorCloserArrangement == XLSObjektDoor.DoorCloserArrangementEnum.TrafficLeafHingeOppositeSide))
                                 retText = "Türschließer nur am Gehflügel";
 
-                        // Without the closer note, retText is null and the cell starts with a line
-                        // break before the comment. An empty comment adds nothing.
+                        // Without the closer note, the comment stands alone. An empty comment adds
+                        // nothing.
                         if (!string.IsNullOrEmpty(objektDoor.Comment))
-                            retText = retText + "\r\n" + objektDoor.Comment;
+                            retText = retText == null ? objektDoor.Comment : retText + "\r\n" + objektDoor.Comment;
                         break;
                 }
                 // A null result means the column gets no value from this entry. Empty strings are

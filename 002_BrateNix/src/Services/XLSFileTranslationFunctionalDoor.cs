@@ -391,7 +391,7 @@ namespace BrateNix.Services
                                         // The clear seal note is added back on its own line after
                                         // the stripping above, so it is never lost in the reduced
                                         // value.
-                                        if (mapping.MappingFunctionFunctionalDoor(productItem, objektDoor).Contains(s_Versiegelung_Klar))
+                                        if (mapping.MappingFunctionFunctionalDoor(productItem, objektDoor)?.Contains(s_Versiegelung_Klar) == true)
                                         {
                                         cells[mapping.CellColumn] +=  "\r\n" +
                                         s_Versiegelung_Klar;

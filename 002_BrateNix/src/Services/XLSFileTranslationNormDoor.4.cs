@@ -1933,7 +1933,7 @@ namespace BrateNix.Services
                                 objektDoor.DoorCloserArrangement == XLSObjektDoor.DoorCloserArrangementEnum.TrafficLeafHingeOppositeSide)
                                 strReturn = "Türschließer nur am Gehflügel";
                         if (!string.IsNullOrEmpty(objektDoor.Comment))
-                            strReturn = strReturn + "\r\n" + objektDoor.Comment;
+                            strReturn = strReturn == null ? objektDoor.Comment : strReturn + "\r\n" + objektDoor.Comment;
                         break;
                 }
                 // Null means the column has no value for this door or item.

@@ -27,7 +27,7 @@ namespace BrateNix.Services
             // Each row is built with up to 400 cells, matching the template's column count.
             var doorListData = CreateDoorList(configs, 400);
 
-            var workbook = FillWorkBook(doorListData);
+            using var workbook = FillWorkBook(doorListData);
 
             // The stream is disposed at the end of the method, so its bytes are copied out before
             // returning.
