@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Basket.Serilog.MassTransitEnricher.Extensions;
+using GreenPipes;
 using MassTransit;
 using Serilog;
 using Serilog.Core;
+using Serilog.Debugging;
 using Serilog.Events;
 using Xunit;
 
@@ -50,13 +53,23 @@ namespace Basket.Tests.Messages
         public async Task EventsInsideAConsumerCarryTheMessageIds()
         {
             var sink = new Sink();
+            var failures = new StringWriter();
+            SelfLog.Enable(TextWriter.Synchronized(failures));
             var logger = new LoggerConfiguration().Enrich.FromMassTransit().WriteTo.Sink(sink).CreateLogger();
             var consumed = new TaskCompletionSource<ConsumeContext>(TaskCreationOptions.RunContinuationsAsynchronously);
-            var bus = Bus.Factory.CreateUsingInMemory(cfg => cfg.ReceiveEndpoint("pings", e =>
+            var bus = Bus.Factory.CreateUsingInMemory(cfg =>
             {
-                e.AddSerilogEnricher();
-                e.Consumer(() => new PingConsumer(logger, consumed));
-            }));
+                cfg.ConfigurePublish(p =>
+                {
+                    p.AddSerilogEnricher();
+                    p.UseExecute(c => logger.Information("Publishing"));
+                });
+                cfg.ReceiveEndpoint("pings", e =>
+                {
+                    e.AddSerilogEnricher();
+                    e.Consumer(() => new PingConsumer(logger, consumed));
+                });
+            });
 
             await bus.StartAsync();
             try
@@ -75,9 +88,13 @@ namespace Basket.Tests.Messages
 
                 var outside = sink.Events.Single(e => e.MessageTemplate.Text == "Outside the bus");
                 Assert.DoesNotContain(outside.Properties.Keys, Names.Contains);
+                var publishing = sink.Events.Single(e => e.MessageTemplate.Text == "Publishing");
+                Assert.DoesNotContain(publishing.Properties.Keys, Names.Contains);
+                Assert.Equal("", failures.ToString());
             }
             finally
             {
+                SelfLog.Disable();
                 await bus.StopAsync();
             }
         }

@@ -38,7 +38,7 @@ namespace Basket.Serilog.MassTransitEnricher
         {
             // Returns null when the pipe carries no MessageContext payload, for example in a pipe
             // that is not a consume pipe.
-            var context = pipe?.GetPayload<MessageContext>();
+            var context = pipe != null && pipe.TryGetPayload(out MessageContext payload) ? payload : null;
 
             if (context == null) return null;
 
