@@ -22,19 +22,19 @@ namespace Basket.Database.Repositories
         }
 
         /// <summary>
-        /// Возвращает список бронирований
+        /// Returns every basket item detail.
         /// </summary>
-        /// <returns>Список бронирований</returns>
+        /// <returns>The list of details</returns>
         public async Task<IEnumerable<TD>> Get()
         {
             return await _dbContext.BasketItemDetails.ToListAsync();
         }
 
         /// <summary>
-        /// Возвращает бронирование по идентификатору
+        /// Returns the basket item detail with the given id.
         /// </summary>
-        /// <param name="id">Идентификатор</param>
-        /// <returns>Бронирование</returns>
+        /// <param name="id">Identifier</param>
+        /// <returns>The detail</returns>
         public async Task<TD> GetAsync(int id) {
 
             // SingleOrDefaultAsync throws if more than one row has this id; a missing row becomes
@@ -47,10 +47,10 @@ namespace Basket.Database.Repositories
 
 
         /// <summary>
-        /// Обновляет изменённые поля бронирования
+        /// Updates the changed fields of the basket item detail.
         /// </summary>
-        /// <param name="requestDetail">Новые данные бронирования</param>
-        /// <param name="id">Идентификатор</param>
+        /// <param name="requestDetail">The detail's new values</param>
+        /// <param name="id">Identifier</param>
         public async Task UpdateAsync(int id, TD requestDetail)
         {
             var existingDetail = await _dbContext.BasketItemDetails.FirstOrDefaultAsync(x => x.Id == id);
