@@ -1,8 +1,3 @@
-using ClosedXML.Excel;
-using System;
-using System.Reflection.Metadata;
-using static BrateNix.Services.XLSFileTranslationNormDoor;
-
 namespace BrateNix.Services
 {
     public partial class XLSFileTranslationNormDoor : XLSFileTranslationDoorBase
@@ -17,15 +12,20 @@ namespace BrateNix.Services
             /// Column of the steel-door sheet that this entry maps. Nothing here checks its range,
             /// so an unset entry keeps 0.
             /// </summary>
-            public Int32 CellColumn { get; set; }
+            public int CellColumn { get; set; }
             /// <summary>
             /// Product code for the column. It stays null until assigned.
             /// </summary>
-            public String CodeID { get; set; }
+            public string CodeID { get; set; }
             /// <summary>
             /// Header text paired with the code. It also stays null until set.
             /// </summary>
-            public String CellHeaderText { get; set; }
+            public string CellHeaderText { get; set; }
+
+            /// <summary>
+            /// Marker string written into a cell to tick an option for a steel door row.
+            /// </summary>
+            public string OutputString = "X";
         }
     }
 }

@@ -3,7 +3,6 @@ using BrateNix.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Diagnostics.CodeAnalysis;
 
 namespace BrateNix.Services
 {
