@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Basket.Tests
 {
-    // B1, B2 and B4: the three-parameter repositories over AuditedBasketDbContext.
+    // The three-parameter repositories over AuditedBasketDbContext, its audit fields and the soft-delete filter.
     public class AuditedBasketsTests
     {
         private readonly DbContextOptions _options = Door.NewDatabase();

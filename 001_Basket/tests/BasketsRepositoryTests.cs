@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Basket.Tests
 {
-    // B3: BasketsRepository<TBasket> over the four-parameter BasketDbContext.
+    // BasketsRepository<TBasket> over the four-parameter BasketDbContext.
     public class BasketsRepositoryTests
     {
         private readonly Microsoft.EntityFrameworkCore.DbContextOptions _options = Door.NewDatabase();

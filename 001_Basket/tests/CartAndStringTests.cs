@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Basket.Tests
 {
-    // B9: the OpenCatalog cart; B11: the string helpers.
+    // The OpenCatalog cart and the string helpers.
     public class CartAndStringTests
     {
         private const string Document = @"<cart datetime=""2024-05-06T07:08:09"">

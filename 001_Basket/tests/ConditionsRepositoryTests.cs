@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Basket.Tests
 {
-    // B7: ConditionsRepository.
+    // ConditionsRepository.
     public class ConditionsRepositoryTests
     {
         private readonly DbContextOptions _options = Door.NewDatabase();

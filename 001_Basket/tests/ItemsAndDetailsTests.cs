@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Basket.Tests
 {
-    // B5 and B6: both forms of the item and detail repositories.
+    // Both forms of the item and detail repositories.
     public class ItemsAndDetailsTests
     {
         private readonly DbContextOptions _options = Door.NewDatabase();

@@ -19,7 +19,7 @@ namespace Basket.Tests.Messages
         public string Text { get; set; }
     }
 
-    // B10: the MassTransit log enricher on MassTransit's in-memory bus.
+    // The MassTransit log enricher on MassTransit's in-memory bus.
     public class LogEnricherTests
     {
         private class Sink : ILogEventSink

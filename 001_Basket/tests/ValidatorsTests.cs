@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Basket.Tests
 {
-    // B8: BasketValidator, ShippingAddressValidator through it, ConditionValidator.
+    // BasketValidator, ShippingAddressValidator through it, ConditionValidator.
     public class ValidatorsTests
     {
         private class DoorBasketValidator : BasketValidator<DoorBasket> { }

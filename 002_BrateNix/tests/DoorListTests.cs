@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BrateNix.Tests
 {
-    // N1: the door list through AddBrateNixLib.
+    // The door list through AddBrateNixLib.
     public class DoorListTests
     {
         private const string F = "<{{pi_field_sep}}>";

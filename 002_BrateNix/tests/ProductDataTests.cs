@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BrateNix.Tests
 {
-    // N2: CAD info; N3: German money text; B12: configuration text to ProductInfo.
+    // CAD info, German money text and configuration text to ProductInfo.
     public class ProductDataTests
     {
         [Fact]
