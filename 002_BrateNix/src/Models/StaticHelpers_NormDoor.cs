@@ -12,7 +12,7 @@ namespace BrateNix.Models
         public static int Get_BRMWidth(string Baurichtmass_Value)
         {
             string[] values = Baurichtmass_Value.Split('+');
-            var returnValue = values[0] switch
+            return values[0] switch
             {
                 "1" => 750,
                 "2" => 875,
@@ -27,7 +27,6 @@ namespace BrateNix.Models
                 "11" => 2500,
                 _ => 0
             };
-            return returnValue;
         }
 
         /// <summary>
@@ -37,7 +36,7 @@ namespace BrateNix.Models
         public static int Get_BRMHeight(string Baurichtmass_Value)
         {
             string[] values = Baurichtmass_Value.Split('+');
-            var returnValue = values[1] switch
+            return values[1] switch
             {
                 "1" => 1875,
                 "2" => 2000,
@@ -46,7 +45,6 @@ namespace BrateNix.Models
                 "5" => 2500,
                 _ => 0
             };
-            return returnValue;
         }
 
         /// <summary>
@@ -54,14 +52,13 @@ namespace BrateNix.Models
         /// </summary>
         public static int Get_Wanddicke(string Indicator_Wanddicke)
         {
-            var returnValue = Indicator_Wanddicke switch
+            return Indicator_Wanddicke switch
             {
                 "1" => 100,
                 "2" => 125,
                 "3" => 150,
-                _ => 0.0,
+                _ => 0,
             };
-            return (int)returnValue;
         }
 
         /// <summary>
@@ -69,8 +66,7 @@ namespace BrateNix.Models
         /// </summary>
         public static int Get_Drueckerhoehe()
         {
-            var returnValue = 1050;
-            return returnValue;
+            return 1050;
         }
     }
 }

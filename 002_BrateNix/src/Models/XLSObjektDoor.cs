@@ -100,10 +100,10 @@ namespace BrateNix.Models
             // After this replace, a line boundary is just another '|', so the outer split already
             // yields single tokens. The inner split below only matters for tokens that still hold
             // a field separator.
-            var Lines = Data.Replace("<{{pi_line_sep}}>", "|").Split('|');
+            var Lines = Data.Replace(UiUtilities.PiLineSep, "|").Split('|');
             foreach (var Line in Lines)
             {
-                var FieldValues = Line.Replace("<{{pi_field_sep}}>", "|").Split('|');
+                var FieldValues = Line.Replace(UiUtilities.PiFieldSep, "|").Split('|');
                 for (int i = 0; i < FieldValues.Length; i++)
                 {
                     // Contains, not equality: a value that happens to contain ControlName is also
@@ -135,13 +135,13 @@ namespace BrateNix.Models
                 switch (item.ID)
                 {
                     case "QuickDoorNumberLocationInfo":
-                        string str = item.Data.ToString();
+                        string str = item.Data;
                         // Keeps only the text after the last field separator, then drops the
                         // trailing line separator, leaving one text block with a line per door. If
                         // no line separator follows, LastIndexOf gives -1 and Substring throws
                         // ArgumentOutOfRangeException.
-                        str = str.Substring(str.LastIndexOf("<{{pi_field_sep}}>") + "<{{pi_field_sep}}>".Length);
-                        str = str.Substring(0, str.LastIndexOf("<{{pi_line_sep}}>"));
+                        str = str.Substring(str.LastIndexOf(UiUtilities.PiFieldSep) + UiUtilities.PiFieldSep.Length);
+                        str = str.Substring(0, str.LastIndexOf(UiUtilities.PiLineSep));
                         str = str.Replace('\t', ' ');
                         // Example: "…<{{pi_field_sep}}>12\tFlur\n13\tLager<{{pi_line_sep}}>" gives
                         // "12 Flur" and "13 Lager". With currentDoorNumber 1 the location is "13
@@ -188,13 +188,12 @@ namespace BrateNix.Models
                         break;
 
                     case "QuickDoorNumberDoorleafsInfo":
-                        // Convert.ToBoolean(true).ToString() is "True", so after ToLower both
-                        // sides compare against "true", case-insensitively. chk1Doorleafs is
+                        // The value is lowered, so "true" matches in any case. chk1Doorleafs is
                         // checked second, so if both boxes read true the result is 1 leaf. If
                         // neither does, the count stays 0.
-                        if (GetValueFromDataStringByControlName(item.Data, "chk2Doorleafs").ToLower() == Convert.ToBoolean(true).ToString().ToLower())
+                        if (GetValueFromDataStringByControlName(item.Data, "chk2Doorleafs").ToLower() == "true")
                             doorObjekt.NumberOfDoorLeafs = 2;
-                        if (GetValueFromDataStringByControlName(item.Data, "chk1Doorleafs").ToLower() == Convert.ToBoolean(true).ToString().ToLower())
+                        if (GetValueFromDataStringByControlName(item.Data, "chk1Doorleafs").ToLower() == "true")
                             doorObjekt.NumberOfDoorLeafs = 1;
                         break;
 
@@ -642,9 +641,9 @@ namespace BrateNix.Models
                     case "DoorNumberLocationInfo":
                         // Same text block extraction as for standard doors. Tabs become spaces and
                         // each line is one door, indexed by the zero-based currentDoorNumber.
-                        string str = item.Data.ToString();
-                        str = str.Substring(str.LastIndexOf("<{{pi_field_sep}}>") + "<{{pi_field_sep}}>".Length);
-                        str = str.Substring(0, str.LastIndexOf("<{{pi_line_sep}}>"));
+                        string str = item.Data;
+                        str = str.Substring(str.LastIndexOf(UiUtilities.PiFieldSep) + UiUtilities.PiFieldSep.Length);
+                        str = str.Substring(0, str.LastIndexOf(UiUtilities.PiLineSep));
                         str = str.Replace('\t', ' ');
                         string[] strSplit = str.Split('\n');
                         if (currentDoorNumber >= 0 && currentDoorNumber < strSplit.Length)

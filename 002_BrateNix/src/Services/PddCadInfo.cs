@@ -113,7 +113,7 @@ namespace BrateNix.Services
 			try
 			{
 				// A non-string value becomes null before it reaches ToBool.
-				value = BrateNix.Models.UiUtilities.ToBool(o as string);
+				value = UiUtilities.ToBool(o as string);
 			}
 			catch (Exception)
 			{

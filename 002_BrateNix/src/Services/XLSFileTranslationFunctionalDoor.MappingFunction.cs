@@ -142,8 +142,8 @@ namespace BrateNix.Services
                                 // The count is the Data left after the Remove_String calls for the
                                 // field name and the two separator tokens.
                                 string temp = Remove_String(((ProductItem)AnyObject).Data, "ddlCountBaender");
-                                temp = Remove_String(temp, "<{{pi_field_sep}}>");
-                                temp = Remove_String(temp, "<{{pi_line_sep}}>");
+                                temp = Remove_String(temp, UiUtilities.PiFieldSep);
+                                temp = Remove_String(temp, UiUtilities.PiLineSep);
                                 // retText is always null at this point, so the result is only the
                                 // count plus "x/". For example, a remaining "3" gives "3x/".
                                 retText = retText + temp + "x/";
@@ -151,8 +151,8 @@ namespace BrateNix.Services
                             else if (((ProductItem)AnyObject).ID == "DoorBaenderExecutionSelectionInfo")
                             {
                                 string temp = Remove_String(((ProductItem)AnyObject).Data, "ddlBaender");
-                                temp = Remove_String(temp, "<{{pi_field_sep}}>");
-                                temp = Remove_String(temp, "<{{pi_line_sep}}>");
+                                temp = Remove_String(temp, UiUtilities.PiFieldSep);
+                                temp = Remove_String(temp, UiUtilities.PiLineSep);
                                 // Execution codes 1 to 6 map to fixed hinge texts. Any other value
                                 // returns null for this entry.
                                 switch(temp)
@@ -252,8 +252,8 @@ namespace BrateNix.Services
                             // Only the first field of Data is checked, after both separator tokens
                             // are turned into '|'. The left-hand check runs first, so if the first
                             // field holds both names, the result is "Ls".
-                            if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split('|')[0].Contains("chkDINLeft")) retText = "Ls";
-                            else if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split('|')[0].Contains("chkDINRight")) retText = "Rs";
+                            if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[0].Contains("chkDINLeft")) retText = "Ls";
+                            else if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[0].Contains("chkDINRight")) retText = "Rs";
                         }
                         break;
                     case 22:
@@ -1906,7 +1906,7 @@ namespace BrateNix.Services
                             {
                                 // The fourth field of the split Data holds the location code. Data
                                 // must have at least four fields, otherwise index [3] throws.
-                                retText = ((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split('|')[3];
+                                retText = ((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[3];
                                 // Only codes "1+1" and "1+2" are kept in this column. Other codes
                                 // give an empty string. Column 317 maps the same field to a side.
                                 if ((retText != "1+1") && (retText != "1+2")) retText = "";
@@ -2304,12 +2304,12 @@ namespace BrateNix.Services
                                 // Location codes "1+1" and "1+4" map to the hinge side, and "1+2"
                                 // and "1+5" to the opposite side. "2+0" and "2+3" give "IT". Other
                                 // codes leave the column null.
-                                if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split('|')[3] == "1+1") retText = "BS";
-                                if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split('|')[3] == "1+2") retText = "BGS";
-                                if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split('|')[3] == "1+4") retText = "BS";
-                                if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split('|')[3] == "1+5") retText = "BGS";
-                                if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split('|')[3] == "2+0") retText = "IT";
-                                if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split('|')[3] == "2+3") retText = "IT";
+                                if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[3] == "1+1") retText = "BS";
+                                if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[3] == "1+2") retText = "BGS";
+                                if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[3] == "1+4") retText = "BS";
+                                if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[3] == "1+5") retText = "BGS";
+                                if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[3] == "2+0") retText = "IT";
+                                if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[3] == "2+3") retText = "IT";
                             }
                         break;
                     case 318:

@@ -492,7 +492,6 @@ namespace BrateNix.Services
                                         // Once a block frame type is stored, it is replaced by the
                                         // matching CAD width. With nothing stored, the brm width
                                         // is used.
-                                        var temp = mapping.MappingFunctionFunctionalDoor(productItem, objektDoor);
                                         if( cells[mapping.CellColumn] != null)
                                         {
                                         if(cells[mapping.CellColumn] == s_Blockzarge_1_2_4_5_6)
@@ -520,7 +519,6 @@ namespace BrateNix.Services
                                         else 
                                         {
                                         // This mirrors column 16, using heights instead of widths.
-                                        var temp = mapping.MappingFunctionFunctionalDoor(productItem, objektDoor);
                                         if( cells[mapping.CellColumn] != null)
                                         {
                                         if(cells[mapping.CellColumn] == s_Blockzarge_1_2_4_5_6)

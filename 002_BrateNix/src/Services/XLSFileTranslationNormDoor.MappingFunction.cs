@@ -162,11 +162,11 @@ namespace BrateNix.Services
                     // is passed on. Fewer than two elements throws IndexOutOfRangeException.
                     case 16:// ATAngabeBreite
                         if (AnyObject is ProductItem)
-                            strReturn = StaticHelpers_NormDoor.Get_BRMWidth(((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[1]).ToString();
+                            strReturn = StaticHelpers_NormDoor.Get_BRMWidth(((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[1]).ToString();
                         break;
                     case 17:// ATAngabeHoehe
                         if (AnyObject is ProductItem)
-                            strReturn = StaticHelpers_NormDoor.Get_BRMHeight(((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[1]).ToString();
+                            strReturn = StaticHelpers_NormDoor.Get_BRMHeight(((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[1]).ToString();
                         break;
                     case 18:// ATAngabeDIN
                         if (AnyObject is ProductItem)
@@ -203,10 +203,10 @@ namespace BrateNix.Services
                     case 21:// ATAngabeDINAnschlag
                         if (AnyObject is ProductItem)
                         {
-                            if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[0].Contains("chkDINLeft"))
+                            if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[0].Contains("chkDINLeft"))
                                 strReturn = "Ls";
                             else
-                            if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[0].Contains("chkDINRight"))
+                            if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[0].Contains("chkDINRight"))
                                 strReturn = "Rs";
                         }
                         break;
@@ -1901,17 +1901,17 @@ namespace BrateNix.Services
                         {
                             // The checks are not chained with else, so a later match would win.
                             // Field [1] must exist, or the split index throws.
-                            if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[1] == "1+1")
+                            if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[1] == "1+1")
                                 strReturn = "BS";
-                            if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[1] == "1+2")
+                            if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[1] == "1+2")
                                 strReturn = "BGS";
-                            if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[1] == "1+4")
+                            if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[1] == "1+4")
                                 strReturn = "BS";
-                            if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[1] == "1+5")
+                            if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[1] == "1+5")
                                 strReturn = "BGS";
-                            if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[1] == "2+0")
+                            if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[1] == "2+0")
                                 strReturn = "IT";
-                            if (((ProductItem)AnyObject).Data.Replace("<{{pi_field_sep}}>", "|").Replace("<{{pi_line_sep}}>", "|").Split(char.Parse("|"))[1] == "2+3")
+                            if (((ProductItem)AnyObject).Data.Replace(UiUtilities.PiFieldSep, "|").Replace(UiUtilities.PiLineSep, "|").Split('|')[1] == "2+3")
                                 strReturn = "IT";
                         }
                         break;
