@@ -11,13 +11,13 @@ namespace BrateNix.Services
         /// item's data matches one of the values, and "RC2" is always set for the
         /// burglar-resistance info item.
         /// </summary>
-        private static bool Convert_Lock_to_Doorlist(ProductItem productItem, string[] sarrValues, ref string output)
+        private static bool Convert_Lock_to_Doorlist(ProductItem productItem, string[] values, ref string output)
         {
             if (productItem.ID == "chkSchlossausfuehrung_1")
             {
-                foreach (string str in sarrValues)
+                foreach (string value in values)
                 {
-                    if (productItem.Data == str)
+                    if (productItem.Data == value)
                     {
                         output = "X";
                         return true;
@@ -34,86 +34,84 @@ namespace BrateNix.Services
 
         public static string[] CreateProductRowNormDoor(ProductInfo info, int columns, XLSObjektDoor objektDoor)
         {
-            XLSFileTranslationNormDoor.ClassMappingSteeldoors[] encodingArray = XLSFileTranslationNormDoor.DoorListMappingArrayNormDoor();
-            string[] strArray = new string[columns];
-            double num = info.BasicPrice;
+            ClassMappingSteeldoors[] mappings = DoorListMappingArrayNormDoor();
+            string[] cells = new string[columns];
+            double price = info.BasicPrice;
             foreach (ProductItem productItem in info._ProductItems)
             {
                 if (productItem.ID.Contains("optPrice"))
-                    num += Convert.ToDouble(productItem.Data.Split(' ', StringSplitOptions.None)[0]);
+                    price += Convert.ToDouble(productItem.Data.Split(' ')[0]);
             }
             // Column 11 holds the 1-based position, so position 0 prints as "1".
-            strArray[11] = (info.Position + 1).ToString();
-            foreach (XLSFileTranslationNormDoor.ClassMappingSteeldoors mappingSteeldoors in encodingArray)
+            cells[11] = (info.Position + 1).ToString();
+            foreach (ClassMappingSteeldoors mapping in mappings)
             {
-                string output1 = mappingSteeldoors.MappingFunctionNormDoor(info, objektDoor);
-                if (output1 != null)
+                string val = mapping.MappingFunctionNormDoor(info, objektDoor);
+                if (val != null)
                 {
-                    strArray[mappingSteeldoors.CellColumn] = output1;
+                    cells[mapping.CellColumn] = val;
                 }
                 else
                 {
                     foreach (ValueItem valueItem in info._ValueItems)
                     {
-                        if (mappingSteeldoors.CodeID == valueItem.Key)
+                        if (mapping.CodeID == valueItem.Key)
                         {
-                            output1 = mappingSteeldoors.MappingFunctionNormDoor(valueItem, objektDoor);
-                            strArray[mappingSteeldoors.CellColumn] = output1;
+                            val = mapping.MappingFunctionNormDoor(valueItem, objektDoor);
+                            cells[mapping.CellColumn] = val;
                             break;
                         }
                     }
-                    if (output1 == null)
+                    if (val == null)
                     {
                         foreach (ProductItem productItem in info._ProductItems)
                         {
-                            if (mappingSteeldoors.CodeID == productItem.ID)
+                            if (mapping.CodeID == productItem.ID)
                             {
-                                // Only columns 13 and 15 reach this branch, and they append each
-                                // match rather than overwrite it, so several product items can add
-                                // to one cell. The test against 221 never adds anything, because
-                                // 221 already passes the first condition.
-                                if (!(mappingSteeldoors.CellColumn != 13 && mappingSteeldoors.CellColumn != 15) || mappingSteeldoors.CellColumn == 221)
+                                // Columns 13, 15 and 221 append each match rather than overwrite
+                                // it, so several product items can add to one cell.
+                                if (mapping.CellColumn == 13 || mapping.CellColumn == 15 || mapping.CellColumn == 221)
                                 {
-                                    strArray[mappingSteeldoors.CellColumn] += mappingSteeldoors.MappingFunctionNormDoor(productItem, objektDoor);
+                                    cells[mapping.CellColumn] += mapping.MappingFunctionNormDoor(productItem, objektDoor);
                                     break;
                                 }
                                 // Columns 43 to 103 take lock markings. An empty cell is filled
                                 // only by the "chkSchlossausfuehrung_1" item. A cell that already
                                 // holds "X" may be replaced by a later non-null result, and any
                                 // other value is kept.
-                                if (mappingSteeldoors.CellColumn >= 43 && mappingSteeldoors.CellColumn <= 103)
+                                if (mapping.CellColumn >= 43 && mapping.CellColumn <= 103)
                                 {
-                                    if (strArray[mappingSteeldoors.CellColumn] == null)
+                                    if (cells[mapping.CellColumn] == null)
                                     {
                                         if (productItem.ID == "chkSchlossausfuehrung_1")
-                                            strArray[mappingSteeldoors.CellColumn] = mappingSteeldoors.MappingFunctionNormDoor(productItem, objektDoor);
+                                            cells[mapping.CellColumn] = mapping.MappingFunctionNormDoor(productItem, objektDoor);
                                         break;
                                     }
-                                    if (strArray[mappingSteeldoors.CellColumn].Contains("X"))
+                                    if (cells[mapping.CellColumn].Contains("X"))
                                     {
-                                        string output2 = mappingSteeldoors.MappingFunctionNormDoor(productItem, objektDoor);
-                                        if (output2 != null)
-                                            strArray[mappingSteeldoors.CellColumn] = output2;
+                                        string lockMarking = mapping.MappingFunctionNormDoor(productItem, objektDoor);
+                                        if (lockMarking != null)
+                                            cells[mapping.CellColumn] = lockMarking;
                                         break;
                                     }
                                     break;
                                 }
-                                strArray[mappingSteeldoors.CellColumn] = mappingSteeldoors.MappingFunctionNormDoor(productItem, objektDoor);
+                                cells[mapping.CellColumn] = mapping.MappingFunctionNormDoor(productItem, objektDoor);
                                 break;
                             }
                             // The price is written only while the product items are being scanned
                             // for a mapping whose code is not matched. If there are no product
                             // items, the price column stays empty.
-                            if (mappingSteeldoors.CodeID == "Price")
-                                strArray[mappingSteeldoors.CellColumn] = CurrencyUtils.FormatDecimal(num);
+                            if (mapping.CodeID == "Price")
+                                cells[mapping.CellColumn] = CurrencyUtils.FormatDecimal(price);
                         }
                     }
                 }
             }
             // Column 21 is required, so a missing value is marked "?" and not left blank.
-            if (string.IsNullOrEmpty(strArray[21]))
-                strArray[21] = "?";
-            return strArray;
+            if (string.IsNullOrEmpty(cells[21]))
+                cells[21] = "?";
+            return cells;
         }
     }
 }
