@@ -190,8 +190,7 @@ namespace BrateNix.Services
                             XLSFileTranslationFunctionalDoor.ConvertPropertyToDoorlist(objektDoor.SeatAndTrimProfile, "6.01+EIN+1+50", "SS-50"),
                             XLSFileTranslationFunctionalDoor.ConvertPropertyToDoorlist(objektDoor.SeatAndTrimProfile, "8.01+DREI+1,2,3+50", "BS-50 / SS-50 / St-50"),
                             XLSFileTranslationFunctionalDoor.ConvertPropertyToDoorlist(objektDoor.SeatAndTrimProfile, "2.01+ZWEI+1,2+50", "GF-50 / SF-50"),
-                            XLSFileTranslationFunctionalDoor.ConvertPropertyToDoorlist(objektDoor.SeatAndTrimProfile, "9" +
-                            ".01+DREI+1,2,3+50", "GF-50 / SF-50 / St-50"),
+                            XLSFileTranslationFunctionalDoor.ConvertPropertyToDoorlist(objektDoor.SeatAndTrimProfile, "9.01+DREI+1,2,3+50", "GF-50 / SF-50 / St-50"),
                             XLSFileTranslationFunctionalDoor.ConvertPropertyToDoorlist(objektDoor.SeatAndTrimProfile, "2.02+ZWEI+2,3+50", "GF-50 / St-50"),
                             XLSFileTranslationFunctionalDoor.ConvertPropertyToDoorlist(objektDoor.SeatAndTrimProfile, "2.03+ZWEI+1,3+50", "SF-50 / St-50"),
                             XLSFileTranslationFunctionalDoor.ConvertPropertyToDoorlist(objektDoor.SeatAndTrimProfile, "3.01+OBEN+3+50", "St-50"),
@@ -360,14 +359,14 @@ namespace BrateNix.Services
                                 ((ProductItem)AnyObject).Data == "2+3+5+X+1" ||
                                 ((ProductItem)AnyObject).Data == "2+3+5+X+2" ||
                                 ((ProductItem)AnyObject).Data == "2+3+5+X+3")
-                                strReturn = 0 + "mm";
+                                strReturn = "0mm";
                             else
                                 if (((ProductItem)AnyObject).Data == "1+1+X+2+X" ||
                                 ((ProductItem)AnyObject).Data == "1+2+1+1+X" ||
                                 ((ProductItem)AnyObject).Data == "1+2+2+1+X" ||
                                 ((ProductItem)AnyObject).Data == "1+2+3+1+X" ||
                                 ((ProductItem)AnyObject).Data == "1+2+4+1+X")
-                                strReturn = (20) + "mm";
+                                strReturn = "20mm";
                         }
                         break;
                     case 35: //ZTER
