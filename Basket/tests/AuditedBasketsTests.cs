@@ -8,7 +8,8 @@ using Xunit;
 
 namespace Basket.Tests
 {
-    // The three-parameter repositories over AuditedBasketDbContext, its audit fields and the soft-delete filter.
+    // The three-parameter repositories over AuditedBasketDbContext, its audit fields and the
+    // soft-delete filter.
     public class AuditedBasketsTests
     {
         private readonly DbContextOptions _options = Door.NewDatabase();

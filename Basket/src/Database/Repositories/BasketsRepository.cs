@@ -117,10 +117,11 @@ namespace Basket.Database.Repositories
         }
         
         /// <summary>
-        /// Method get <seealso cref="BasketsRepository{TBasket}"/> from database by reference except exception Id.
+        /// Gets a basket of the user's company by its reference, leaving out the basket with the
+        /// given id.
         /// </summary>
         /// <param name="reference">Reference value.</param>
-        /// <param name="entityId">Entity id to except.</param>
+        /// <param name="entityId">Id of the basket to leave out.</param>
         public async Task<TBasket> GetByReferenceAsync(string reference, Guid entityId)
         {
             // Excludes entityId so a basket being edited does not match its own reference; pass an

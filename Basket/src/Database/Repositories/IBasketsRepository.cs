@@ -16,7 +16,7 @@ namespace Basket.Database.Repositories
         Task<TBasket> GetAsync(Guid id);
         Task<ICollection<TBasket>> GetAsync();
         /// <summary>
-        /// Looks up a basket by its reference, scoped to the given entity id.
+        /// Looks up a basket by its reference, leaving out the basket with the given entity id.
         /// </summary>
         Task<TBasket> GetByReferenceAsync(string reference, Guid entityId);
         /// <summary>
