@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace BrateNix.Services
 {
-    #region ___XLSFileTranslationServiceFunctionalDoor_____________________________________
+    #region ___XLSFileTranslationFunctionalDoor____________________________________________
     public partial class XLSFileTranslationFunctionalDoor : XLSFileTranslationDoorBase
     {
         #region ___ClassMappingSteeldoors_______________________________________________
